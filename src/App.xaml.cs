@@ -1,0 +1,33 @@
+using System;
+using System.Windows;
+using System.Diagnostics;
+
+namespace WpfApplication47
+{
+    /// <summary>
+    /// Interaction logic for App.xaml
+    /// </summary>
+    public partial class App : Application
+    {
+        [System.Diagnostics.DebuggerNonUserCode()]
+        public void InitializeComponent()
+        {
+
+            this.StartupUri = new System.Uri("Window1.xaml", System.UriKind.Relative);
+        }
+
+        /// <summary>
+        /// WPF requires the UI thread to be single-threaded apartment.
+        /// </summary>
+        [STAThread()]
+        [DebuggerNonUserCode()]
+        public static void Main()
+        {
+            App app = new App();
+            // Sets StartupUri before Run, so Run opens Window1. Run blocks until the application
+            // shuts down.
+            app.InitializeComponent();
+            app.Run();
+        }
+    }
+}
