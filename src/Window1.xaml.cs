@@ -34,10 +34,12 @@ namespace WpfApplication47
         }
         /// <summary>
         /// Runs each time the grid finishes loading data. It overwrites the first four column
-        /// headers with the fixed captions, so the captions come back even after a reload.
+        /// headers with the fixed captions, so the captions come back even after a reload. It also
+        /// resets the caption counter, so the next column generation starts again at Test1.
         /// </summary>
         private void gridview_DataLoaded(Object sender, EventArgs e)
         {
+            counter = 0;
             for (int i = 0; i < ((GridViewDataControl)gridview).Columns.Count; i++)
             {
                 // Only as many columns as there are captions get renamed. Any extra columns keep
