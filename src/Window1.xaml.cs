@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using Telerik.Windows.Controls.GridView;
 
 namespace WpfApplication47
 {
@@ -40,14 +39,14 @@ namespace WpfApplication47
         private void gridview_DataLoaded(Object sender, EventArgs e)
         {
             counter = 0;
-            for (int i = 0; i < ((GridViewDataControl)gridview).Columns.Count; i++)
+            for (int i = 0; i < gridview.Columns.Count; i++)
             {
                 // Only as many columns as there are captions get renamed. Any extra columns keep
                 // their generated headers.
                 if (i < headerstr.Count)
                 {
                     
-                     ((GridViewDataControl)gridview).Columns[i].Header = headerstr[i];
+                     gridview.Columns[i].Header = headerstr[i];
                    
                 }
             }
@@ -57,7 +56,7 @@ namespace WpfApplication47
         /// </summary>
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            ((GridViewDataControl)gridview).Columns[0].Header = "AAAA";
+            gridview.Columns[0].Header = "AAAA";
         }
 
         public class DataModel001
