@@ -9,11 +9,11 @@ namespace WpfApplication47
     /// </summary>
     public partial class App : Application
     {
-        [System.Diagnostics.DebuggerNonUserCode()]
+        [DebuggerNonUserCode()]
         public void InitializeComponent()
         {
 
-            this.StartupUri = new System.Uri("Window1.xaml", System.UriKind.Relative);
+            this.StartupUri = new Uri("Window1.xaml", UriKind.Relative);
         }
 
         /// <summary>
